@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -109,7 +108,7 @@ namespace SoltaVik.DevConsole
 				// discarded and the call below fetches the pointer again.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommandCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CommandCount_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native getter returns a boxed int; unboxing yields a pointer to it, which is
 				// read here and not kept.
@@ -126,7 +125,7 @@ namespace SoltaVik.DevConsole
 			// here.
 			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(commands);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -141,7 +140,7 @@ namespace SoltaVik.DevConsole
 			*(ptr + sizeof(IntPtr) / sizeof(IntPtr)) = (IntPtr)(&matchesPtr);
 			// Both arguments must be filled before this call; the order in the block follows the
 			// native parameter order, input first and the out slot second.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindMatches_Public_Virtual_Final_New_Boolean_String_byref_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindMatches_Public_Virtual_Final_New_Boolean_String_byref_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer left in matchesPtr becomes a null array, so callers must check
 			// matches even when the call returns normally.
@@ -158,7 +157,7 @@ namespace SoltaVik.DevConsole
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(inputUpperCase);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFilteredCommands_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFilteredCommands_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -170,7 +169,7 @@ namespace SoltaVik.DevConsole
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(stringUpperCase);
 			// Passing zero as the instance marks a static call; the input string is the only
 			// argument.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandLetterBitsFromString_Private_Static_UInt32_String_0, (IntPtr)0, (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CommandLetterBitsFromString_Private_Static_UInt32_String_0, (IntPtr)0, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -307,7 +306,7 @@ namespace SoltaVik.DevConsole
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<AltMatcher2.__c>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -333,7 +332,7 @@ namespace SoltaVik.DevConsole
 				IntPtr* ptr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 				*(ptr + sizeof(IntPtr) / sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b));
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__7_0_Internal_Int32_CommandEntry_CommandEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__7_0_Internal_Int32_CommandEntry_CommandEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 			}

@@ -1,10 +1,8 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using System;
 using UnityEngine;
-using UnityEngine.Events;
 using Action = System.Action;
 
 namespace SoltaVik.DevConsole;

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -15,6 +14,8 @@ namespace SoltaVik.DevConsole
         private static readonly nint NativeFieldInfoPtr__hash_k__BackingField;
 
         private static readonly nint NativeFieldInfoPtr_isActive;
+
+        private static readonly nint NativeFieldInfoPtr_filterType;
 
         private static readonly nint NativeMethodInfoPtr_get_tag_Public_get_String_0;
 
@@ -82,6 +83,7 @@ namespace SoltaVik.DevConsole
             NativeFieldInfoPtr__tag_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Filter>.NativeClassPtr, "<tag>k__BackingField");
             NativeFieldInfoPtr__hash_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Filter>.NativeClassPtr, "<hash>k__BackingField");
             NativeFieldInfoPtr_isActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Filter>.NativeClassPtr, "isActive");
+            NativeFieldInfoPtr_filterType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Filter>.NativeClassPtr, "filterType");
             // Methods are bound by metadata token, not by name, so these tokens must match the
             // loaded assembly.
             NativeMethodInfoPtr_get_tag_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Filter>.NativeClassPtr, 100663484);
@@ -133,6 +135,31 @@ namespace SoltaVik.DevConsole
             {
                 *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isActive)) = (byte)(value ? 1 : 0);
             }
+        }
+
+        public static unsafe FilterType filterType
+        {
+            get
+            {
+                FilterType value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_filterType, (void*)(&value));
+                return value;
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_filterType, (void*)(&value));
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe Filter(string tag, int hash) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Filter>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            void** ptr = stackalloc void*[2];
+            ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(tag);
+            ptr[1] = &hash;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using SoltaVik.CommandSystem;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace SoltaVik.DevConsole
 {

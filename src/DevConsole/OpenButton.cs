@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Events;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -63,6 +62,16 @@ namespace SoltaVik.DevConsole
 		{
 		}
 		
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe void Draw(float x)
+		{
+			IntPtr exception;
+			void** arguments = stackalloc void*[1];
+			arguments[0] = &x;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OpenButton.NativeMethodInfoPtr_Draw_Public_Void_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		#endregion
 		
 		#region Properties

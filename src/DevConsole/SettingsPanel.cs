@@ -87,23 +87,19 @@ namespace SoltaVik.DevConsole
         {
             this.titleContent = new UnityEngine.GUIContent("Settings");
             this.scrollView = new ScrollView();
-            this.showTimeStampToggle = new Toggle("Show time stamp in log message");
-            Toggle.ToggleGetter toggleGetter = new Toggle.ToggleGetter(() => LogHandler.showTimeStamp);
-            Toggle.ToggleSetter toggleSetter = delegate (bool value)
+            Func<bool> toggleGetter = () => LogHandler.showTimeStamp;
+            Action<bool> toggleSetter = delegate (bool value)
             {
                 LogHandler.showTimeStamp = value;
             };
-            this.showTimeStampToggle.getFunc = toggleGetter;
-            this.showTimeStampToggle.setFunc = toggleSetter;
-            this.useAndFilteringToggle = new Toggle("Use AND filtering instead of OR for the Log filter");
+            this.showTimeStampToggle = new Toggle("Show time stamp in log message", toggleGetter, toggleSetter);
             // The toggle reads on only for And, and turning it off always selects Or.
-            Toggle.ToggleGetter toggleGetter2 = new Toggle.ToggleGetter(() => Filter.filterType == FilterType.And);
-            Toggle.ToggleSetter toggleSetter2 = delegate (bool value)
+            Func<bool> toggleGetter2 = () => Filter.filterType == FilterType.And;
+            Action<bool> toggleSetter2 = delegate (bool value)
             {
                 Filter.filterType = (value ? FilterType.And : FilterType.Or);
             };
-            this.useAndFilteringToggle.getFunc = toggleGetter2;
-            this.useAndFilteringToggle.setFunc = toggleSetter2;
+            this.useAndFilteringToggle = new Toggle("Use AND filtering instead of OR for the Log filter", toggleGetter2, toggleSetter2);
             this.preferredHeightSlider = new Slider("Preferred Height");
             this.preferredHeightSlider.minValue = 250f;
             // The upper bound is read once, here, from the panel's current height. A 600-high
@@ -187,14 +183,14 @@ namespace SoltaVik.DevConsole
 
         private void DrawShowTimeStamp(Rect internalRect)
         {
-            showTimeStampToggle.position = new Vector2(SettingsPanel.padding, internalRect.y + this.panelHeight);
-            this.panelHeight += showTimeStampToggle.Draw() + this.heightSeparation;
+            showTimeStampToggle.Draw(new Rect(SettingsPanel.padding, internalRect.y + this.panelHeight, internalRect.width - SettingsPanel.padding * 2f, showTimeStampToggle.height));
+            this.panelHeight += showTimeStampToggle.height + this.heightSeparation;
         }
 
         private void DrawUseAndFiltering(Rect internalRect)
         {
-            useAndFilteringToggle.position = new Vector2(SettingsPanel.padding, internalRect.y + this.panelHeight);
-            this.panelHeight += useAndFilteringToggle.Draw() + this.heightSeparation;
+            useAndFilteringToggle.Draw(new Rect(SettingsPanel.padding, internalRect.y + this.panelHeight, internalRect.width - SettingsPanel.padding * 2f, useAndFilteringToggle.height));
+            this.panelHeight += useAndFilteringToggle.height + this.heightSeparation;
         }
 
         private void DrawPreferredHeight(Rect internalRect)

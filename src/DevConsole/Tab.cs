@@ -51,6 +51,16 @@ public class Tab : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe void Draw(UnityEngine.Rect rect)
+	{
+		nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr2 = stackalloc nint[1];
+		*ptr2 = (nint)(&rect);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Rect_0, ptr, (void**)ptr2, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static Tab()
 	{
 		// Every field and method handle below is resolved from this class pointer, so this lookup

@@ -122,8 +122,7 @@ public class Toggle : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Native delegate type that receives the new on/off state. Only EndInvoke and the conversions
-	/// are exposed here.
+	/// Native delegate type that receives the new on/off state.
 	/// </summary>
 	public sealed class ToggleSetter : Il2CppSystem.MulticastDelegate
 	{
@@ -134,6 +133,29 @@ public class Toggle : Il2CppSystem.Object
 		private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_AsyncCallback_Object_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+		[CallerCount(0)]
+		public unsafe void Invoke(bool value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc nint[1];
+			*ptr = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		[CallerCount(0)]
+		public unsafe Il2CppSystem.IAsyncResult BeginInvoke(bool value, Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc nint[3];
+			*ptr = (IntPtr)(&value);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(intPtr);
+		}
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 19430, RefRangeEnd = 19431, XrefRangeStart = 19430, XrefRangeEnd = 19431, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -411,6 +433,17 @@ public class Toggle : Il2CppSystem.Object
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)getter);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)setter);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_ToggleGetter_ToggleSetter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void Draw(Rect rect)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc nint[1];
+		// Value-type arguments are passed by address.
+		*ptr = (IntPtr)(&rect);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Draw_Public_Void_Rect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -12,7 +12,7 @@ namespace SoltaVik.CommandSystem.Unity
 		public sealed partial class __c : Il2CppSystem.Object
 		{
 			/// <summary>
-			/// These handles are read here but never assigned in this class. Every wrapper below
+			/// These handles are assigned in the static constructor below. Every wrapper below
 			/// depends on its handle pointing at the native member of the same name; a wrong handle
 			/// makes il2cpp_runtime_invoke run a different native method or fail.
 			/// </summary>
@@ -181,6 +181,99 @@ namespace SoltaVik.CommandSystem.Unity
 			private static readonly IntPtr NativeMethodInfoPtr__SceneManager_b__62_1_Internal_String_Int32_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__SceneManager_b__62_2_Internal_String_Int32_0;
+
+			static __c()
+			{
+				// The nested class is found through the outer class pointer, so the outer static
+				// constructor must have run first.
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder>.NativeClassPtr, "<>c");
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__14_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__14_0");
+				NativeFieldInfoPtr___9__14_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__14_1");
+				NativeFieldInfoPtr___9__14_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__14_2");
+				NativeFieldInfoPtr___9__14_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__14_3");
+				NativeFieldInfoPtr___9__14_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__14_4");
+				NativeFieldInfoPtr___9__14_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__14_5");
+				NativeFieldInfoPtr___9__19_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__19_0");
+				NativeFieldInfoPtr___9__21_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__21_0");
+				NativeFieldInfoPtr___9__27_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__27_0");
+				NativeFieldInfoPtr___9__27_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__27_1");
+				NativeFieldInfoPtr___9__30_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__30_0");
+				NativeFieldInfoPtr___9__30_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__30_1");
+				NativeFieldInfoPtr___9__30_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__30_2");
+				NativeFieldInfoPtr___9__30_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__30_3");
+				NativeFieldInfoPtr___9__30_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__30_4");
+				NativeFieldInfoPtr___9__30_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__30_5");
+				NativeFieldInfoPtr___9__30_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__30_6");
+				NativeFieldInfoPtr___9__35_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__35_0");
+				NativeFieldInfoPtr___9__35_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__35_1");
+				NativeFieldInfoPtr___9__35_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__35_2");
+				NativeFieldInfoPtr___9__35_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__35_3");
+				NativeFieldInfoPtr___9__35_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__35_4");
+				NativeFieldInfoPtr___9__35_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__35_5");
+				NativeFieldInfoPtr___9__36_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__36_0");
+				NativeFieldInfoPtr___9__36_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__36_1");
+				NativeFieldInfoPtr___9__36_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__36_2");
+				NativeFieldInfoPtr___9__36_3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__36_3");
+				NativeFieldInfoPtr___9__36_4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__36_4");
+				NativeFieldInfoPtr___9__36_5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__36_5");
+				NativeFieldInfoPtr___9__36_6 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__36_6");
+				NativeFieldInfoPtr___9__50_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__50_0");
+				NativeFieldInfoPtr___9__50_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__50_1");
+				NativeFieldInfoPtr___9__50_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__50_2");
+				NativeFieldInfoPtr___9__55_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__55_0");
+				NativeFieldInfoPtr___9__60_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__60_0");
+				NativeFieldInfoPtr___9__60_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__60_1");
+				NativeFieldInfoPtr___9__62_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__62_0");
+				NativeFieldInfoPtr___9__62_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__62_1");
+				NativeFieldInfoPtr___9__62_2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, "<>9__62_2");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663835);
+				NativeMethodInfoPtr__AudioSettings_b__14_0_Internal_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663836);
+				NativeMethodInfoPtr__AudioSettings_b__14_1_Internal_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663837);
+				NativeMethodInfoPtr__AudioSettings_b__14_2_Internal_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663838);
+				NativeMethodInfoPtr__AudioSettings_b__14_3_Internal_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663839);
+				NativeMethodInfoPtr__AudioSettings_b__14_4_Internal_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663840);
+				NativeMethodInfoPtr__AudioSettings_b__14_5_Internal_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663841);
+				NativeMethodInfoPtr__Color_b__19_0_Internal_String_Color_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663842);
+				NativeMethodInfoPtr__ColorUtility_b__21_0_Internal_Color_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663843);
+				NativeMethodInfoPtr__Display_b__27_0_Internal_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663844);
+				NativeMethodInfoPtr__Display_b__27_1_Internal_String_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663845);
+				NativeMethodInfoPtr__GameObject_b__30_0_Internal_Void_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663846);
+				NativeMethodInfoPtr__GameObject_b__30_1_Internal_Void_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663847);
+				NativeMethodInfoPtr__GameObject_b__30_2_Internal_Void_GameObject_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663848);
+				NativeMethodInfoPtr__GameObject_b__30_3_Internal_Void_GameObject_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663849);
+				NativeMethodInfoPtr__GameObject_b__30_4_Internal_Boolean_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663850);
+				NativeMethodInfoPtr__GameObject_b__30_5_Internal_Void_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663851);
+				NativeMethodInfoPtr__GameObject_b__30_6_Internal_Void_GameObject_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663852);
+				NativeMethodInfoPtr__Compass_b__35_0_Internal_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663853);
+				NativeMethodInfoPtr__Compass_b__35_1_Internal_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663854);
+				NativeMethodInfoPtr__Compass_b__35_2_Internal_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663855);
+				NativeMethodInfoPtr__Compass_b__35_3_Internal_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663856);
+				NativeMethodInfoPtr__Compass_b__35_4_Internal_Double_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663857);
+				NativeMethodInfoPtr__Compass_b__35_5_Internal_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663858);
+				NativeMethodInfoPtr__Gyroscope_b__36_0_Internal_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663859);
+				NativeMethodInfoPtr__Gyroscope_b__36_1_Internal_Quaternion_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663860);
+				NativeMethodInfoPtr__Gyroscope_b__36_2_Internal_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663861);
+				NativeMethodInfoPtr__Gyroscope_b__36_3_Internal_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663862);
+				NativeMethodInfoPtr__Gyroscope_b__36_4_Internal_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663863);
+				NativeMethodInfoPtr__Gyroscope_b__36_5_Internal_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663864);
+				NativeMethodInfoPtr__Gyroscope_b__36_6_Internal_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663865);
+				NativeMethodInfoPtr__PlayerPrefs_b__50_0_Internal_Void_String_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663866);
+				NativeMethodInfoPtr__PlayerPrefs_b__50_1_Internal_Boolean_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663867);
+				NativeMethodInfoPtr__PlayerPrefs_b__50_2_Internal_Boolean_String_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663868);
+				NativeMethodInfoPtr__Random_b__55_0_Internal_Int32_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663869);
+				NativeMethodInfoPtr__RenderSettings_b__60_0_Internal_Material_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663870);
+				NativeMethodInfoPtr__RenderSettings_b__60_1_Internal_Light_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663871);
+				NativeMethodInfoPtr__SceneManager_b__62_0_Internal_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663872);
+				NativeMethodInfoPtr__SceneManager_b__62_1_Internal_String_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663873);
+				NativeMethodInfoPtr__SceneManager_b__62_2_Internal_String_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder.__c>.NativeClassPtr, 100663874);
+			}
+
+			public __c(IntPtr pointer)
+				: base(pointer)
+			{
+			}
 
 			[global::Il2CppInterop.Common.Attributes.CallerCountAttribute(2365)]
 			[global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
