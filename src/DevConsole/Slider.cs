@@ -51,7 +51,7 @@ namespace SoltaVik.DevConsole
         public float Draw()
         {
             float value = getFunc();
-            GUI.Label(new Rect(position.x, position.y, size.x, size.y), label + " " + value);
+            GUI.Label(new Rect(position.x, position.y, size.x, size.y), label.TrimEnd() + " " + value);
             float newValue = GUI.HorizontalSlider(new Rect(position.x, position.y + size.y, size.x, size.y), value, minValue, maxValue);
             if (wholeNumbers)
             {
