@@ -93,9 +93,8 @@ namespace Tests
             (UnityBuilder.__c.__9__62_0, UnityBuilder.__c.__9__62_1, UnityBuilder.__c.__9__62_2) = (null, null, null);
             Assert.Null(UnityBuilder.__c.__9__62_0);
             new UnityBuilder(new CommandsManager(Host.NewManager())).SceneManager();
-            Assert.NotNull(UnityBuilder.__c.__9__62_0);
-            Assert.NotNull(UnityBuilder.__c.__9__62_1);
-            Assert.NotNull(UnityBuilder.__c.__9__62_2);
+            var cached = new[] { UnityBuilder.__c.__9__62_0.Pointer, UnityBuilder.__c.__9__62_1.Pointer, UnityBuilder.__c.__9__62_2.Pointer };
+            Assert.Equal(3, cached.Distinct().Count());
         }
 
         [Fact]
