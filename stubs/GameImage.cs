@@ -303,11 +303,12 @@ namespace GameImage
             Method(alt2, 100663326, "FindMatches", "Boolean(String,Int32[]&)", (self, args) =>
             {
                 string input = Str(args, 0).ToUpperInvariant();
+                uint bits = LetterBits(input);
                 UpdateFilteredCommands(self, input);
                 IntPtr entries = R.ReadRef(self, "m_commands");
                 var found = ((List<int>)R.Payload(R.ReadRef(self, "m_lastFilteredCommands")))
                     .Select(i => R.PointerElement(entries, i))
-                    .Where(entry => Match(input, LetterBits(input), entry))
+                    .Where(entry => Match(input, bits, entry))
                     .Select(entry => R.Read<int>(entry, "CommandIndex")).ToList();
                 *(IntPtr*)args[1] = R.NewIntArray(found);
                 return R.Box(found.Count > 0);

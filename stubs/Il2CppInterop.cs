@@ -43,9 +43,13 @@ namespace Il2CppInterop.Runtime
     public class Il2CppException : Exception
     {
         public Il2CppException(IntPtr exception)
-            : base(Il2CppRuntime.ReadString(Il2CppRuntime.ReadRef(exception, "type")) + ": " + Il2CppRuntime.ReadString(Il2CppRuntime.ReadRef(exception, "message")))
+            : this(Il2CppRuntime.ReadString(Il2CppRuntime.ReadRef(exception, "type")), Il2CppRuntime.ReadString(Il2CppRuntime.ReadRef(exception, "message")))
         {
-            NativeType = Il2CppRuntime.ReadString(Il2CppRuntime.ReadRef(exception, "type"));
+        }
+
+        Il2CppException(string type, string message) : base(type + ": " + message)
+        {
+            NativeType = type;
         }
 
         /// <summary>The native exception's type name.</summary>
