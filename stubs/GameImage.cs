@@ -1,4 +1,4 @@
-// Plain stand-in for the game's native image of the console classes (../shared/STANDIN.md (e)): the
+// Plain stand-in for the game's native image of the console classes: the
 // classes, fields and method tokens that src/ looks up, each method with the plainest body its name and
 // signature imply, and the state the game boots with. Host holds what the host's side makes.
 using System;

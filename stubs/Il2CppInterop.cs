@@ -1,4 +1,4 @@
-// Small replacement of Il2CppInterop (../shared/STANDIN.md (a)): the real names, and only the members
+// Small replacement of Il2CppInterop: the real names, and only the members
 // that src/ calls, working on the IL2CPP runtime stand-in in Il2CppRuntime.cs.
 using System;
 using System.Collections.Generic;

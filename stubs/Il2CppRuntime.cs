@@ -1,6 +1,7 @@
 // Stand-in for the game's IL2CPP runtime (a plain stand-in, not the real runtime): classes, fields and
 // methods are handles to small records, while objects, strings, arrays and boxes are real unmanaged
-// memory laid out as ../shared/STANDIN.md (b) says, because the proxies read and write them by offset.
+// memory (a 16-byte header, then fields; an array's length at 24 and its elements at 32), because
+// the proxies read and write them by offset.
 using System;
 using System.Collections.Generic;
 using System.Linq;

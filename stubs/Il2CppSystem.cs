@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem, the game's mscorlib proxies (../shared/STANDIN.md (c)): proxies on the
+// Stand-in for Il2CppSystem, the game's mscorlib proxies: proxies on the
 // IL2CPP runtime stand-in with only the members that are called.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Plain stand-in for the UnityEngine parts the proxies use (../shared/STANDIN.md (d)); the engine itself
+// Plain stand-in for the UnityEngine parts the proxies use; the engine itself
 // can't be had. Blittable structs, native objects in the IL2CPP runtime stand-in's memory, GUI as the
 // renderer's stand-in (a draw log and one pending simulated click), and EngineState, the plain engine
 // data that the game's code reads and the host's side sets.
