@@ -137,6 +137,8 @@ namespace SoltaVik.DevConsole
 
 		static AltMatcher()
 		{
+			// "DevConsoloe-ASM.dll" is the name the game's image is loaded under, spelled so; any
+			// other spelling finds no class.
 			Il2CppClassPointerStore<AltMatcher>.NativeClassPtr = IL2CPP.GetIl2CppClass("DevConsoloe-ASM.dll", "SoltaVik.DevConsole", "AltMatcher");
 			// Runs the native static constructor before fields are resolved, so native statics are
 			// ready before first use.

@@ -65,6 +65,8 @@ public class Tab : Il2CppSystem.Object
 	{
 		// Every field and method handle below is resolved from this class pointer, so this lookup
 		// must run first, and the class is initialized before any static field is read.
+		// "DevConsoloe-ASM.dll" is the name the game's image is loaded under, spelled so; any
+		// other spelling finds no class.
 		Il2CppClassPointerStore<Tab>.NativeClassPtr = IL2CPP.GetIl2CppClass("DevConsoloe-ASM.dll", "SoltaVik.DevConsole", "Tab");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Tab>.NativeClassPtr);
 		NativeFieldInfoPtr_style = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Tab>.NativeClassPtr, "style");

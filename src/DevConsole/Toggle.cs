@@ -237,6 +237,8 @@ public class Toggle : Il2CppSystem.Object
 		// Every nested type, field and method lookup below depends on this class pointer, so it
 		// must be set first. ToggleGetter and ToggleSetter resolve their own classes through it as
 		// nested types.
+		// "DevConsoloe-ASM.dll" is the name the game's image is loaded under, spelled so; any
+		// other spelling finds no class.
 		Il2CppClassPointerStore<Toggle>.NativeClassPtr = IL2CPP.GetIl2CppClass("DevConsoloe-ASM.dll", "SoltaVik.DevConsole", "Toggle");
 		// Runs the native static constructor before any static field is read, so size and
 		// toggleStyle return initialized values and not zeroed memory.

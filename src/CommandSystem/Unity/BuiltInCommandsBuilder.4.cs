@@ -17,6 +17,7 @@ namespace SoltaVik.CommandSystem.Unity
             // Every later lookup in this constructor reads NativeClassPtr back from the store, so
             // this assignment has to come first. The assembly, namespace and class name must match
             // the loaded native metadata exactly, spelling included.
+            // "DevConsoloe-ASM.dll" is the name the game's image is loaded under, spelled so.
             Il2CppInterop.Runtime.Il2CppClassPointerStore<BuiltInCommandsBuilder>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("DevConsoloe-ASM.dll", "SoltaVik.CommandSystem.Unity", "BuiltInCommandsBuilder");
             // Runs the native class's static initialiser before any field or method handle is
             // used, so native static state is ready when this wrapper first calls into it.
