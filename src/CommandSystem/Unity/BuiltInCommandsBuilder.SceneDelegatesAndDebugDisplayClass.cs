@@ -26,15 +26,14 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Func<string> func = new Il2CppSystem.Func<string>(fieldValue);
-					result = func;
+					result = new Il2CppSystem.Func<string>(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
 				// Assigning null stores a zero pointer, which clears the cached delegate.
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__62_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__62_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -51,14 +50,13 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Func<int, string> func = new Il2CppSystem.Func<int, string>(fieldValue);
-					result = func;
+					result = new Il2CppSystem.Func<int, string>(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__62_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__62_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -75,14 +73,13 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 				}
 				else
 				{
-					Il2CppSystem.Func<int, string> func = new Il2CppSystem.Func<int, string>(fieldValue);
-					result = func;
+					result = new Il2CppSystem.Func<int, string>(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__62_2, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__62_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -99,7 +96,7 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 			// The native object is allocated first by the chained constructor, then its native
 			// constructor runs on it; any managed exception it throws is rethrown on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -109,9 +106,9 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 		{
 			// This call only checks that the wrapper still has a native object and throws if not;
 			// its result is discarded.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeMethodInfoPtr__Debug_b__2_Internal_LogType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeMethodInfoPtr__Debug_b__2_Internal_LogType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value-type results boxed, so the LogType is read from the
 			// unboxed payload; a thrown native exception is raised above before this dereference.
@@ -122,9 +119,9 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 476996, XrefRangeEnd = 477012, MetadataInitTokenRva = 41127000L, MetadataInitFlagRva = 53637437L)]
 		public unsafe bool _Debug_b__3()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeMethodInfoPtr__Debug_b__3_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeMethodInfoPtr__Debug_b__3_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -157,7 +154,7 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 				// The field is read at the object's base address plus the native field offset, so
 				// the native object must be non-null; the property throws before reading when this
 				// wrapper has no native pointer.
-				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeFieldInfoPtr_logger));
+				IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeFieldInfoPtr_logger));
 				IntPtr fieldValue = *(IntPtr*)(void*)fieldAddress;
 				ILogger result;
 				// An unset logger field reads as zero and is returned as null.
@@ -167,18 +164,17 @@ public partial class BuiltInCommandsBuilder : Il2CppSystem.Object
 				}
 				else
 				{
-					ILogger iLogger = new ILogger(fieldValue);
-					result = iLogger;
+					result = new ILogger(fieldValue);
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing through the GC write barrier rather than a raw store keeps the native
 				// collector aware of the new reference, so the assigned logger is not collected
 				// while this object still holds it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeFieldInfoPtr_logger)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(BuiltInCommandsBuilder.__c__DisplayClass25_0.NativeFieldInfoPtr_logger)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -103,7 +103,6 @@ namespace SoltaVik.CommandSystem.Unity
 				// Must run before the result is used: when ex is set, the returned pointer is not
 				// a valid object and wrapping it would hand out a broken manager.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
-				IntPtr intPtr = value;
 				CommandsManager result;
 				// A zero pointer means the native field holds no manager, so the property yields
 				// null instead of a wrapper around address zero.
@@ -115,7 +114,7 @@ namespace SoltaVik.CommandSystem.Unity
 				{
 					// Each read builds a fresh wrapper around the same native object, so two reads
 					// are not reference-equal even when they point at one manager.
-					result = new CommandsManager(intPtr);
+					result = new CommandsManager(value);
 				}
 				return result;
 			}
