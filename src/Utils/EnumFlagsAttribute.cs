@@ -7,30 +7,29 @@ namespace SoltaVik.Utils {
     public class EnumFlagsAttribute : PropertyAttribute {
         public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray displayOptions {
             get {
-                nint a;
-                nint* b = null;
-                nint g = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr_get_displayOptions_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
+                nint exc;
+                nint* param = null;
+                nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr_get_displayOptions_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
                 // Native exceptions come back through the out pointer and are rethrown here as
                 // managed ones.
-                Il2CppException.RaiseExceptionIfNecessary(a);
-                nint h = g;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray i;
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray result;
                 // A zero native pointer becomes null instead of a wrapper around address zero.
-                if (g == 0) {
-                    i = null;
+                if (intPtr == 0) {
+                    result = null;
                 } else {
-                    i = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(h);
+                    result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(intPtr);
                 }
-                return i;
+                return result;
             }
             set {
-                nint a;
+                nint exc;
                 // The invoke takes an array of argument pointers; one slot holds the array passed
                 // in.
-                nint* b = stackalloc nint[1];
-                *b = IL2CPP.Il2CppObjectBaseToPtr(value);
-                nint g = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr_set_displayOptions_Public_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
-                Il2CppException.RaiseExceptionIfNecessary(a);
+                nint* param = stackalloc nint[1];
+                *param = IL2CPP.Il2CppObjectBaseToPtr(value);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr_set_displayOptions_Public_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -44,21 +43,21 @@ namespace SoltaVik.Utils {
             get {
                 // Reads the backing field directly at its native offset, so the native property
                 // getter is never run.
-                nint a = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumFlagsAttribute.NativeFieldInfoPtr__displayOptions_k__BackingField));
-                nint b = *(nint*)a;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray g;
-                if (b == 0) {
-                    g = null;
+                nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumFlagsAttribute.NativeFieldInfoPtr__displayOptions_k__BackingField));
+                nint fieldValue = *(nint*)fieldAddress;
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray result;
+                if (fieldValue == 0) {
+                    result = null;
                 } else {
-                    g = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(b);
+                    result = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldValue);
                 }
-                return g;
+                return result;
             }
             set {
-                nint a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The GC write barrier is needed so the native collector sees the new reference; a
                 // plain pointer store into the object would bypass it.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumFlagsAttribute.NativeFieldInfoPtr__displayOptions_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(EnumFlagsAttribute.NativeFieldInfoPtr__displayOptions_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -83,10 +82,10 @@ namespace SoltaVik.Utils {
         /// the IntPtr constructor alone only wraps memory.
         /// </summary>
         public unsafe EnumFlagsAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EnumFlagsAttribute>.NativeClassPtr)) {
-            nint a;
-            nint* b = null;
-            nint g = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)b, out a);
-            Il2CppException.RaiseExceptionIfNecessary(a);
+            nint exc;
+            nint* param = null;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }
