@@ -17,7 +17,7 @@ namespace SoltaVik.DevConsole
 			{
 				// A zero field value maps to null, so an instance whose native array was never set
 				// reads back as null, not as an empty array.
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_commands); nint value2 = *(nint*)value; return (value2 == 0) ? null : new Il2CppReferenceArray<AltMatcher2.CommandEntry>(value2);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_commands); nint fieldValue = *(nint*)fieldAddress; return (fieldValue == 0) ? null : new Il2CppReferenceArray<AltMatcher2.CommandEntry>(fieldValue);
 			}
 			set
 			{
@@ -34,7 +34,7 @@ namespace SoltaVik.DevConsole
 			{
 				// The native string is copied into a managed string on every read, so changing the
 				// result has no effect on the stored input.
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInput); return IL2CPP.Il2CppStringToManaged(*(nint*)value);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastInput); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 			}
 			set
 			{
@@ -50,7 +50,7 @@ namespace SoltaVik.DevConsole
 			{
 				// Each read wraps the same native list in a new wrapper, so two reads compare
 				// unequal by reference while sharing the same contents.
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastFilteredCommands); nint value2 = *(nint*)value; return (value2 == 0) ? null : new List<int>(value2);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastFilteredCommands); nint fieldValue = *(nint*)fieldAddress; return (fieldValue == 0) ? null : new List<int>(fieldValue);
 			}
 			set
 			{
@@ -62,7 +62,7 @@ namespace SoltaVik.DevConsole
 		{
 			get
 			{
-				nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tempList); nint value2 = *(nint*)value; return (value2 == 0) ? null : new List<int>(value2);
+				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_tempList); nint fieldValue = *(nint*)fieldAddress; return (fieldValue == 0) ? null : new List<int>(fieldValue);
 			}
 			set
 			{
@@ -117,13 +117,13 @@ namespace SoltaVik.DevConsole
 		}
 
 		[CallerCount(2), CachedScanResults(RefRangeStart = 472315, RefRangeEnd = 472317, XrefRangeStart = 472279, XrefRangeEnd = 472315, MetadataInitTokenRva = 41822968L, MetadataInitFlagRva = 53637456L)]
-		public unsafe AltMatcher2(Il2CppReferenceArray<Command> commands) : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<AltMatcher2>.NativeClassPtr))
+		public unsafe AltMatcher2(Il2CppReferenceArray<Command> commands) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AltMatcher2>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
 			// The native constructor takes one argument, so the argument block holds a single
 			// pointer; a null commands array is passed as a zero pointer rather than rejected
 			// here.
-			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
+			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(commands);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Command_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -134,10 +134,10 @@ namespace SoltaVik.DevConsole
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(input);
 			IntPtr matchesPtr = IntPtr.Zero;
-			*(ptr + sizeof(IntPtr) / sizeof(IntPtr)) = (IntPtr)(&matchesPtr);
+			ptr[1] = (IntPtr)(&matchesPtr);
 			// Both arguments must be filled before this call; the order in the block follows the
 			// native parameter order, input first and the out slot second.
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindMatches_Public_Virtual_Final_New_Boolean_String_byref_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -155,7 +155,7 @@ namespace SoltaVik.DevConsole
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
+			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(inputUpperCase);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFilteredCommands_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -165,7 +165,7 @@ namespace SoltaVik.DevConsole
 		public unsafe static uint CommandLetterBitsFromString(string stringUpperCase)
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
+			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(stringUpperCase);
 			// Passing zero as the instance marks a static call; the input string is the only
 			// argument.
@@ -204,7 +204,7 @@ namespace SoltaVik.DevConsole
 			{
 				get
 				{
-					nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NameUpperCase); return IL2CPP.Il2CppStringToManaged(*(nint*)value);
+					nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NameUpperCase); return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
 				}
 				set
 				{
@@ -218,7 +218,7 @@ namespace SoltaVik.DevConsole
 				{
 					// LetterBits and CommandIndex are plain values, so they are written directly
 					// with no write barrier; only the string field needs one.
-					nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LetterBits); return *(uint*)(void*)value;
+					nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LetterBits); return *(uint*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -230,7 +230,7 @@ namespace SoltaVik.DevConsole
 			{
 				get
 				{
-					nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandIndex); return *(int*)(void*)value;
+					nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CommandIndex); return *(int*)(void*)fieldAddress;
 				}
 				set
 				{
@@ -274,8 +274,7 @@ namespace SoltaVik.DevConsole
 				{
 					IntPtr value;
 					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, (void*)(&value));
-					IntPtr intPtr = value;
-					return (intPtr == (IntPtr)0) ? null : new AltMatcher2.__c(intPtr);
+					return (value == IntPtr.Zero) ? null : new AltMatcher2.__c(value);
 				}
 				set
 				{
@@ -293,8 +292,7 @@ namespace SoltaVik.DevConsole
 				{
 					IntPtr value;
 					IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__7_0, (void*)(&value));
-					IntPtr intPtr = value;
-					return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Comparison<AltMatcher2.CommandEntry>(intPtr);
+					return (value == IntPtr.Zero) ? null : new Il2CppSystem.Comparison<AltMatcher2.CommandEntry>(value);
 				}
 				set
 				{
@@ -303,7 +301,7 @@ namespace SoltaVik.DevConsole
 			}
 
 			[CallerCount(2365), CachedScanResults(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe __c() : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<AltMatcher2.__c>.NativeClassPtr))
+			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AltMatcher2.__c>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
 				IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -329,9 +327,9 @@ namespace SoltaVik.DevConsole
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* ptr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+				IntPtr* ptr = stackalloc IntPtr[2];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
-				*(ptr + sizeof(IntPtr) / sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b));
+				ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(b));
 				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr___ctor_b__7_0_Internal_Int32_CommandEntry_CommandEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
