@@ -47,22 +47,20 @@ public class Toggle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc nint[2];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.IAsyncResult result;
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
-				Il2CppSystem.IAsyncResult asyncResult = new Il2CppSystem.IAsyncResult(intPtr2);
-				result = asyncResult;
+				result = new Il2CppSystem.IAsyncResult(intPtr);
 			}
 			else
 			{
 				result = null;
 			}
-			return (Il2CppSystem.IAsyncResult)result;
+			return result;
 		}
 
 		[CallerCount(0)]
@@ -71,7 +69,7 @@ public class Toggle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Boolean_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -105,7 +103,7 @@ public class Toggle : Il2CppSystem.Object
 			// Combine returns the base delegate type, so the result is cast back to ToggleGetter.
 			// Removal in the operator below can yield null, so that case is checked before
 			// casting; addition is not checked.
-			return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<ToggleGetter>();
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<ToggleGetter>();
 		}
 
 		public static ToggleGetter operator -(ToggleGetter a, ToggleGetter b)
@@ -115,7 +113,7 @@ public class Toggle : Il2CppSystem.Object
 			// fail, so null is returned as is.
 			if (multicastDelegate != null)
 			{
-				multicastDelegate = ((Il2CppObjectBase)multicastDelegate).Cast<ToggleGetter>();
+				multicastDelegate = multicastDelegate.Cast<ToggleGetter>();
 			}
 			return (ToggleGetter)multicastDelegate;
 		}
@@ -150,8 +148,8 @@ public class Toggle : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc nint[3];
 			*ptr = (IntPtr)(&value);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)callback);
-			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)@object);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Boolean_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(intPtr);
@@ -163,7 +161,7 @@ public class Toggle : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)result);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -192,7 +190,7 @@ public class Toggle : Il2CppSystem.Object
 
 		public static ToggleSetter operator +(ToggleSetter a, ToggleSetter b)
 		{
-			return ((Il2CppObjectBase)Il2CppSystem.Delegate.Combine(a, b)).Cast<ToggleSetter>();
+			return Il2CppSystem.Delegate.Combine(a, b).Cast<ToggleSetter>();
 		}
 
 		public static ToggleSetter operator -(ToggleSetter a, ToggleSetter b)
@@ -202,7 +200,7 @@ public class Toggle : Il2CppSystem.Object
 			Il2CppSystem.Delegate multicastDelegate = Il2CppSystem.Delegate.Remove(a, b);
 			if (multicastDelegate != null)
 			{
-				multicastDelegate = ((Il2CppObjectBase)multicastDelegate).Cast<ToggleSetter>();
+				multicastDelegate = multicastDelegate.Cast<ToggleSetter>();
 			}
 			return (ToggleSetter)multicastDelegate;
 		}
@@ -294,27 +292,25 @@ public class Toggle : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val;
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_toggleStyle, (void*)(&val));
-			IntPtr intPtr = val;
-			object result;
+			IntPtr intPtr;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_toggleStyle, (void*)(&intPtr));
+			GUIStyle result;
 			// A zero pointer means no style is assigned; it maps to null instead of an empty
 			// wrapper.
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
-				GUIStyle gUIStyle = new GUIStyle(intPtr);
-				result = gUIStyle;
+				result = new GUIStyle(intPtr);
 			}
 			else
 			{
 				result = null;
 			}
-			return (GUIStyle)result;
+			return result;
 		}
 		set
 		{
 			// Passing null stores a zero pointer, which clears the shared style for every toggle.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_toggleStyle, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_toggleStyle, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -325,27 +321,26 @@ public class Toggle : Il2CppSystem.Object
 			// Instance fields are read at this object's address plus the runtime field offset. The
 			// address is built before the null check, so a missing native object throws before any
 			// read.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_label);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
-			object result;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_label);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			GUIContent result;
 			// An unset label maps to null, not to an empty GUIContent.
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
-				GUIContent gUIContent = new GUIContent(intPtr);
-				result = gUIContent;
+				result = new GUIContent(intPtr);
 			}
 			else
 			{
 				result = null;
 			}
-			return (GUIContent)result;
+			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier so the collector sees the new reference.
 			// Writing the pointer straight into the field would skip that barrier.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_label), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_label), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -353,26 +348,25 @@ public class Toggle : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getter);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
-			object result;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getter);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			ToggleGetter result;
 			// A new wrapper is made on each read, so two reads of the same delegate give different
 			// managed objects.
-			if (!(intPtr == IntPtr.Zero))
+			if (intPtr != IntPtr.Zero)
 			{
-				ToggleGetter toggleGetter = new ToggleGetter(intPtr);
-				result = toggleGetter;
+				result = new ToggleGetter(intPtr);
 			}
 			else
 			{
 				result = null;
 			}
-			return (ToggleGetter)result;
+			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getter), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_getter), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -380,24 +374,23 @@ public class Toggle : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter);
-			IntPtr intPtr = *(IntPtr*)(void*)value;
-			object result;
-			if (!(intPtr == IntPtr.Zero))
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
+			ToggleSetter result;
+			if (intPtr != IntPtr.Zero)
 			{
-				ToggleSetter toggleSetter = new ToggleSetter(intPtr);
-				result = toggleSetter;
+				result = new ToggleSetter(intPtr);
 			}
 			else
 			{
 				result = null;
 			}
-			return (ToggleSetter)result;
+			return result;
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_setter), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -405,12 +398,12 @@ public class Toggle : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value_k__BackingField);
-			return *(bool*)(void*)value;
+			IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value_k__BackingField);
+			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value_k__BackingField)) = value;
+			*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value_k__BackingField)) = value;
 		}
 	}
 
@@ -432,8 +425,8 @@ public class Toggle : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc nint[3];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(label);
 		// Null getter or setter values are passed as zero pointers.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)getter);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)setter);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(getter);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(setter);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_ToggleGetter_ToggleSetter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
