@@ -33,27 +33,27 @@ namespace SoltaVik.DevConsole
             [CachedScanResults(RefRangeStart = 11819, RefRangeEnd = 11826, XrefRangeStart = 11819, XrefRangeEnd = 11826, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IntPtr intPtr;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
                 void** ptr = null;
-                void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out intPtr);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tag_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 // Rethrows any exception raised inside the native getter before its result is
                 // used.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return IL2CPP.Il2CppStringToManaged((nint)intPtr2);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(intPtr);
             }
             [CallerCount(28)]
             [CachedScanResults(RefRangeStart = 11827, RefRangeEnd = 11855, XrefRangeStart = 11827, XrefRangeEnd = 11855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IntPtr intPtr;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
                 void** ptr = stackalloc void*[1];
                 // A null tag is passed to the native setter as a zero pointer rather than
                 // converted to a native string.
                 ptr[0] = (void*)((value != null) ? IL2CPP.ManagedStringToIl2Cpp(value) : IntPtr.Zero);
-                void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_tag_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 
@@ -62,10 +62,10 @@ namespace SoltaVik.DevConsole
             [CallerCount(0)]
             get
             {
-                IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IntPtr intPtr;
-                IntPtr ptr = (nint)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hash_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hash_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime hands back the int boxed, so the value is read from the unboxed
                 // payload; it is read only after the native exception check has passed.
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -106,7 +106,7 @@ namespace SoltaVik.DevConsole
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier so the collector sees the new string
                 // reference; a null value stores a zero pointer instead of converting.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tag_k__BackingField)), (!(value != null)) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__tag_k__BackingField)), (value == null) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -154,12 +154,12 @@ namespace SoltaVik.DevConsole
         [CallerCount(0)]
         public unsafe Filter(string tag, int hash) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Filter>.NativeClassPtr))
         {
-            IntPtr intPtr;
+            IntPtr exc;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(tag);
             ptr[1] = &hash;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
