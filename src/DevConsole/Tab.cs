@@ -14,10 +14,9 @@ public class Tab : Il2CppSystem.Object
 			nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The getter passes no arguments; a native exception is rethrown as a managed one
 			// before the result is used.
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_filter_Public_get_Filter_0, ptr, (void**)IntPtr.Zero.ToPointer(), out var exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_filter_Public_get_Filter_0, ptr, null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint ptr3 = ptr2;
-			return (ptr2 != IntPtr.Zero) ? new Filter(ptr3) : null;
+			return (ptr2 != IntPtr.Zero) ? new Filter(ptr2) : null;
 		}
 		[Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		set
@@ -26,8 +25,7 @@ public class Tab : Il2CppSystem.Object
 			// The native invoke takes an array of argument pointers; one slot holds the filter,
 			// which may be zero when value is null.
 			IntPtr* ptr2 = stackalloc IntPtr[1];
-			nint ptr3 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			*ptr2 = ptr3;
+			*ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_filter_Private_set_Void_Filter_0, ptr, (void**)ptr2, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -37,7 +35,7 @@ public class Tab : Il2CppSystem.Object
 	public static unsafe void Initialize()
 	{
 		// Static method, so the instance pointer is zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, (void**)IntPtr.Zero.ToPointer(), out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -45,8 +43,7 @@ public class Tab : Il2CppSystem.Object
 	public unsafe Tab(Filter filter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Tab>.NativeClassPtr))
 	{
 		IntPtr* ptr = stackalloc nint[1];
-		nint ptr2 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(filter);
-		*ptr = ptr2;
+		*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(filter);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Filter_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -111,8 +108,7 @@ public class Tab : Il2CppSystem.Object
 			nint value;
 			// Static field read copies the stored reference into a local; zero yields null.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_style, &value);
-			nint ptr = value;
-			return (value != IntPtr.Zero) ? new UnityEngine.GUIStyle(ptr) : null;
+			return (value != IntPtr.Zero) ? new UnityEngine.GUIStyle(value) : null;
 		}
 		set
 		{
