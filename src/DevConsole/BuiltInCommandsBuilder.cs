@@ -32,7 +32,7 @@ public class BuiltInCommandsBuilder : CommandSystem.Unity.BuiltInCommandsBuilder
         // The native invoke takes an array of argument pointers; one slot holds the manager.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(manager);
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommandsManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CommandsManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Turns a native exception into a managed one; without this a failed constructor would go
         // unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ public class BuiltInCommandsBuilder : CommandSystem.Unity.BuiltInCommandsBuilder
         IntPtr exc;
         // Resolves the virtual slot on the actual native object so a native override of Build
         // runs, not only the base method.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Build_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -35,7 +35,7 @@ namespace SoltaVik.DevConsole
 			void** arguments = null;
 			// No arguments are passed, so null stands in for the argument array. The native
 			// constructor runs on memory that il2cpp_object_new has already allocated.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EntryDrawData.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(EntryDrawData.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed exception.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

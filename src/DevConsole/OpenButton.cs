@@ -35,7 +35,7 @@ namespace SoltaVik.DevConsole
 			void** arguments = null;
 			// The instance pointer must be non-null. The constructor takes no arguments, so a null
 			// array is passed.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OpenButton.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OpenButton.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -68,7 +68,7 @@ namespace SoltaVik.DevConsole
 			IntPtr exception;
 			void** arguments = stackalloc void*[1];
 			arguments[0] = &x;
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OpenButton.NativeMethodInfoPtr_Draw_Public_Void_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), arguments, out exception);
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OpenButton.NativeMethodInfoPtr_Draw_Public_Void_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -171,13 +171,13 @@ namespace SoltaVik.DevConsole
             {
                 fontSize = DevConsole.settings.fontSize + 6, alignment = TextAnchor.MiddleCenter
             });
-            float num = rect.y + height;
+            float titleBottom = rect.y + height;
             rect.y += height;
             // If the scroll position is below the title's bottom edge, it is pulled back to that
             // edge. For example, with rect.y = 0 it is reset to 50.
-            if (this.scrollView.visibleRectPosition.y > num)
+            if (this.scrollView.visibleRectPosition.y > titleBottom)
             {
-                this.scrollView.visibleRectPosition = new Vector2(0f, num);
+                this.scrollView.visibleRectPosition = new Vector2(0f, titleBottom);
             }
         }
 
