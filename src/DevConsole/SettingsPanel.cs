@@ -87,54 +87,48 @@ namespace SoltaVik.DevConsole
         {
             this.titleContent = new UnityEngine.GUIContent("Settings");
             this.scrollView = new ScrollView();
-            Func<bool> toggleGetter = () => LogHandler.showTimeStamp;
-            Action<bool> toggleSetter = delegate (bool value)
+            Func<bool> showTimeStampGetter = () => LogHandler.showTimeStamp;
+            Action<bool> showTimeStampSetter = delegate (bool value)
             {
                 LogHandler.showTimeStamp = value;
             };
-            this.showTimeStampToggle = new Toggle("Show time stamp in log message", toggleGetter, toggleSetter);
+            this.showTimeStampToggle = new Toggle("Show time stamp in log message", showTimeStampGetter, showTimeStampSetter);
             // The toggle reads on only for And, and turning it off always selects Or.
-            Func<bool> toggleGetter2 = () => Filter.filterType == FilterType.And;
-            Action<bool> toggleSetter2 = delegate (bool value)
+            Func<bool> useAndFilteringGetter = () => Filter.filterType == FilterType.And;
+            Action<bool> useAndFilteringSetter = delegate (bool value)
             {
                 Filter.filterType = (value ? FilterType.And : FilterType.Or);
             };
-            this.useAndFilteringToggle = new Toggle("Use AND filtering instead of OR for the Log filter", toggleGetter2, toggleSetter2);
+            this.useAndFilteringToggle = new Toggle("Use AND filtering instead of OR for the Log filter", useAndFilteringGetter, useAndFilteringSetter);
             this.preferredHeightSlider = new Slider("Preferred Height");
             this.preferredHeightSlider.minValue = 250f;
             // The upper bound is read once, here, from the panel's current height. A 600-high
             // panel gives a range of 250 to 550. Panels under 300 high make the maximum fall below
             // the minimum.
             this.preferredHeightSlider.maxValue = DevConsole.instance.panel.rect.height - 50f;
-            Slider.SliderGetter sliderGetter = () => DevConsole.settings.preferredHeight;
-            Slider.SliderSetter sliderSetter = delegate (float value)
+            this.preferredHeightSlider.getFunc = () => DevConsole.settings.preferredHeight;
+            this.preferredHeightSlider.setFunc = delegate (float value)
             {
                 DevConsole.settings.preferredHeight = value;
             };
-            this.preferredHeightSlider.getFunc = sliderGetter;
-            this.preferredHeightSlider.setFunc = sliderSetter;
             this.scaleSlider = new Slider("Scale: ");
             this.scaleSlider.minValue = 0.5f;
             this.scaleSlider.maxValue = 3f;
-            Slider.SliderGetter sliderGetter2 = () => DevConsole.settings.scale;
-            Slider.SliderSetter sliderSetter2 = delegate (float value)
+            this.scaleSlider.getFunc = () => DevConsole.settings.scale;
+            this.scaleSlider.setFunc = delegate (float value)
             {
                 DevConsole.settings.scale = value;
             };
-            this.scaleSlider.getFunc = sliderGetter2;
-            this.scaleSlider.setFunc = sliderSetter2;
             this.fontSizeSlider = new Slider("Font size: ");
             this.fontSizeSlider.minValue = 1f;
             this.fontSizeSlider.wholeNumbers = true;
-            Slider.SliderGetter sliderGetter3 = () => DevConsole.settings.fontSize;
-            Slider.SliderSetter sliderSetter3 = delegate (float value)
+            this.fontSizeSlider.getFunc = () => DevConsole.settings.fontSize;
+            this.fontSizeSlider.setFunc = delegate (float value)
             {
                 // The slider may still report a fractional float, so the setter rounds before
                 // storing the integer size.
                 DevConsole.settings.fontSize = Mathf.RoundToInt(value);
             };
-            this.fontSizeSlider.getFunc = sliderGetter3;
-            this.fontSizeSlider.setFunc = sliderSetter3;
         }
 
         public void Draw(float panelX, float panelY)
